@@ -1,0 +1,2 @@
+<%@ Control Inherits="MegaDropdown.MegaDropdownVisualWebPart1.MegaDropdownVisualWebPart1UserControl" LinePragmas="false" %>
+<div class="MegaDropdown"></div>
