@@ -1,5 +1,5 @@
 B = stubs/bin
-$B/Host.exe: stubs/Host.cs $(wildcard src/*/*/*/*.cs)
+$B/Host.exe: stubs/Host.cs $(wildcard src/*/*/*.cs)
 	mkdir -p $B
 	mcs -t:library -r:System.Web -out:$B/MegaDropdown.dll $(filter src/%,$^)
 	mcs -r:System.Web -out:$@ $<
